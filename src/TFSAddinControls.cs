@@ -1,0 +1,85 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using OutlookTFSAddIn.AddinForms;
+using Outlook = Microsoft.Office.Interop.Outlook;
+namespace OutlookTFSAddIn.OutlookRibbon
+{
+    public partial class TFSAddinControls
+    {
+        string strPath;
+
+        private void TFSAddinControls_Load(object sender, Microsoft.Office.Tools.Ribbon.RibbonUIEventArgs e)
+        {
+
+        }
+
+        private void btnAttachMail_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        {
+            try
+            {
+                // Context is an Inspector only when the ribbon is hosted in a mail-reading window;
+                // otherwise nothing happens.
+                var outlookApp = e.Control.Context as Outlook.Inspector;
+                if (outlookApp != null)
+                {
+                    Outlook.MailItem msg = outlookApp.CurrentItem as Outlook.MailItem;
+                    if (msg != null)
+                    {
+                        // A null or empty subject passes through unchanged, giving a file named
+                        // only ".msg"; two messages with the same cleaned subject map to the same
+                        // temp path.
+                        strPath = Path.GetTempPath() + GetValidFolderName(msg.Subject) + ".msg";
+                        msg.SaveAs(strPath);
+                        ConenctToTFS();
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Err!!!");
+            }
+        }
+
+        void ConenctToTFS()
+        {
+            try
+            {
+                SelectWorkItem frmSelectWorkItem = new SelectWorkItem();
+                // The dialog receives the path of the message saved by the click handler, so this
+                // must run only after SaveAs succeeds.
+                frmSelectWorkItem.FilePath = strPath;
+                frmSelectWorkItem.ShowDialog();
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Err!!!");
+            }
+        }
+
+        private string GetValidFolderName(string filename)
+        {
+            try
+            {
+                if (!string.IsNullOrEmpty(filename))
+                {
+                    // Strips the listed characters, the platform's invalid path and file-name
+                    // characters and the path-list separator, so a subject like "RE: Build?"
+                    // becomes "RE Build".
+                    char[] invalidFileChars = "\"#%&*/:<>?\\{|}~".ToCharArray().Union(Path.GetInvalidPathChars()).Union(Path.GetInvalidFileNameChars()).Union(Path.PathSeparator.ToString().ToCharArray()).ToArray();
+                    foreach (char chr in invalidFileChars)
+                    {
+                        filename = filename.Replace(chr.ToString(), string.Empty);
+                    }
+                }
+                return filename;
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Err!!!");
+                return string.Empty;
+            }
+        }
+    }
+}
