@@ -51,6 +51,7 @@ namespace OutlookTFSAddIn.OutlookRibbon
                 // must run only after SaveAs succeeds.
                 frmSelectWorkItem.FilePath = strPath;
                 frmSelectWorkItem.ShowDialog();
+                frmSelectWorkItem.Dispose();
             }
             catch (Exception)
             {
