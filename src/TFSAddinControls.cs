@@ -32,7 +32,7 @@ namespace OutlookTFSAddIn.OutlookRibbon
                         // temp path.
                         strPath = Path.GetTempPath() + GetValidFolderName(msg.Subject) + ".msg";
                         msg.SaveAs(strPath);
-                        ConenctToTFS();
+                        ConnectToTFS();
                     }
                 }
             }
@@ -42,7 +42,7 @@ namespace OutlookTFSAddIn.OutlookRibbon
             }
         }
 
-        void ConenctToTFS()
+        void ConnectToTFS()
         {
             try
             {
