@@ -21,10 +21,10 @@ namespace OutlookTFSAddIn.OutlookRibbon
             {
                 // Context is an Inspector only when the ribbon is hosted in a mail-reading window;
                 // otherwise nothing happens.
-                var outlookApp = e.Control.Context as Outlook.Inspector;
-                if (outlookApp != null)
+                var inspector = e.Control.Context as Outlook.Inspector;
+                if (inspector != null)
                 {
-                    Outlook.MailItem msg = outlookApp.CurrentItem as Outlook.MailItem;
+                    Outlook.MailItem msg = inspector.CurrentItem as Outlook.MailItem;
                     if (msg != null)
                     {
                         // A null or empty subject passes through unchanged, giving a file named
